@@ -50,22 +50,30 @@ namespace EVLERO
 
         public static string unitToString(GlobalTempUnit unit)
         {
-            return null;
+            return unit == GlobalTempUnit.TEMP_CE ? "°C" : "°F";
         }
 
         public static double convertTempCinF(double d)
         {
-            return 0;
+            return d * 9.0 / 5.0 + 32.0;
         }
 
         public static double convertTempFinC(double d)
         {
-            return 0;
+            return (d - 32.0) * 5.0 / 9.0;
         }
 
         public static string getFormatText(GlobalDateFormat _dtFormat)
         {
-            return null;
+            switch (_dtFormat)
+            {
+                case GlobalDateFormat.MM_DD_YYYY:
+                    return "MM/dd/yyyy";
+                case GlobalDateFormat.YYYY_MM_DD:
+                    return "yyyy-MM-dd";
+                default:
+                    return "dd.MM.yyyy";
+            }
         }
 
         public static void getTimeAndUnit(int sec, out int time, out GlobalTimeUnit unit)
@@ -74,12 +82,12 @@ namespace EVLERO
             if (((num > 0x3c) && ((num / 60) != 0)) && ((num % 60) == 0))
             {
                 time = num / 60;
-                unit = GlobalTimeUnit.MINUTE;
+                unit = GlobalTimeUnit.MINUTES;
             }
             else
             {
                 time = num;
-                unit = GlobalTimeUnit.SECOND;
+                unit = GlobalTimeUnit.SECONDS;
             }
         }
     }

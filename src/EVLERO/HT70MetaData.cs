@@ -10,15 +10,17 @@ namespace EVLERO
         private int samplingRate;
         private byte temperatureUnit;
         private string deviceDescription;
+        private int devNb;
 
         public double TemperatureMaxLevel
         {
             get
             {
-                return 0;
+                return this.temperatureMaxLevel;
             }
             set
             {
+                this.temperatureMaxLevel = value;
             }
         }
 
@@ -26,10 +28,11 @@ namespace EVLERO
         {
             get
             {
-                return 0;
+                return this.temperatureMinLevel;
             }
             set
             {
+                this.temperatureMinLevel = value;
             }
         }
 
@@ -37,10 +40,11 @@ namespace EVLERO
         {
             get
             {
-                return 0;
+                return this.temperatureUnit;
             }
             set
             {
+                this.temperatureUnit = value;
             }
         }
 
@@ -48,10 +52,11 @@ namespace EVLERO
         {
             get
             {
-                return 0;
+                return this.humidityMaxLevel;
             }
             set
             {
+                this.humidityMaxLevel = value;
             }
         }
 
@@ -59,10 +64,11 @@ namespace EVLERO
         {
             get
             {
-                return 0;
+                return this.humidityMinLevel;
             }
             set
             {
+                this.humidityMinLevel = value;
             }
         }
 
@@ -70,10 +76,11 @@ namespace EVLERO
         {
             get
             {
-                return 0;
+                return this.battery;
             }
             set
             {
+                this.battery = value;
             }
         }
 
@@ -81,10 +88,11 @@ namespace EVLERO
         {
             get
             {
-                return null;
+                return this.deviceDescription;
             }
             set
             {
+                this.deviceDescription = value;
             }
         }
 
@@ -92,15 +100,37 @@ namespace EVLERO
         {
             get
             {
-                return 0;
+                return this.samplingRate;
             }
             set
             {
+                this.samplingRate = value;
+            }
+        }
+
+        public int DevNb
+        {
+            get
+            {
+                return this.devNb;
+            }
+            set
+            {
+                this.devNb = value;
             }
         }
 
         public void Print()
         {
+            System.Console.WriteLine("TemperatureMinLevel: " + this.temperatureMinLevel);
+            System.Console.WriteLine("TemperatureMaxLevel: " + this.temperatureMaxLevel);
+            System.Console.WriteLine("TemperatureUnit: " + this.temperatureUnit);
+            System.Console.WriteLine("HumidityMinLevel: " + this.humidityMinLevel);
+            System.Console.WriteLine("HumidityMaxLevel: " + this.humidityMaxLevel);
+            System.Console.WriteLine("Battery: " + this.battery);
+            System.Console.WriteLine("SamplingRate: " + this.samplingRate);
+            System.Console.WriteLine("DevNb: " + this.devNb);
+            System.Console.WriteLine("DeviceDescription: " + this.deviceDescription);
         }
     }
 }

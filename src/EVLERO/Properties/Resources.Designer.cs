@@ -23,7 +23,11 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                if (resourceMan == null)
+                {
+                    resourceMan = new ResourceManager(EVLEROGlobals.csGlobal, typeof(Resources).Assembly);
+                }
+                return resourceMan;
             }
         }
 
@@ -32,10 +36,11 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return resourceCulture;
             }
             set
             {
+                resourceCulture = value;
             }
         }
 
@@ -43,7 +48,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (byte[])ResourceManager.GetObject("_001_003_driver", resourceCulture);
             }
         }
 
@@ -51,7 +56,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return ResourceManager.GetString("sInfoTitle", resourceCulture);
             }
         }
 
@@ -59,7 +64,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Clock_on", resourceCulture);
             }
         }
 
@@ -67,7 +72,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Clock_on_o", resourceCulture);
             }
         }
 
@@ -75,7 +80,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_connect", resourceCulture);
             }
         }
 
@@ -83,7 +88,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_connect_o", resourceCulture);
             }
         }
 
@@ -91,7 +96,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_connected", resourceCulture);
             }
         }
 
@@ -99,7 +104,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_connected_o", resourceCulture);
             }
         }
 
@@ -107,7 +112,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_disconnect", resourceCulture);
             }
         }
 
@@ -115,7 +120,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_disconnect_o", resourceCulture);
             }
         }
 
@@ -123,7 +128,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_disconnected", resourceCulture);
             }
         }
 
@@ -131,7 +136,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_disconnected_o", resourceCulture);
             }
         }
 
@@ -139,7 +144,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Export", resourceCulture);
             }
         }
 
@@ -147,7 +152,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Export_o", resourceCulture);
             }
         }
 
@@ -155,7 +160,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Grid", resourceCulture);
             }
         }
 
@@ -163,7 +168,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Grid_o", resourceCulture);
             }
         }
 
@@ -171,7 +176,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Hand_PAN", resourceCulture);
             }
         }
 
@@ -179,7 +184,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Hand_PAN_o", resourceCulture);
             }
         }
 
@@ -187,7 +192,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Import", resourceCulture);
             }
         }
 
@@ -195,7 +200,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Import_o", resourceCulture);
             }
         }
 
@@ -203,7 +208,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Load", resourceCulture);
             }
         }
 
@@ -211,7 +216,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Load_o", resourceCulture);
             }
         }
 
@@ -219,7 +224,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Lupe_ZOOM", resourceCulture);
             }
         }
 
@@ -227,7 +232,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Lupe_ZOOM_o", resourceCulture);
             }
         }
 
@@ -235,7 +240,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_messen", resourceCulture);
             }
         }
 
@@ -243,7 +248,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_messen_o", resourceCulture);
             }
         }
 
@@ -251,7 +256,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Print", resourceCulture);
             }
         }
 
@@ -259,7 +264,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Print_o", resourceCulture);
             }
         }
 
@@ -267,7 +272,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Recycle", resourceCulture);
             }
         }
 
@@ -275,7 +280,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Recycle_o", resourceCulture);
             }
         }
 
@@ -283,7 +288,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Save", resourceCulture);
             }
         }
 
@@ -291,7 +296,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_Save_o", resourceCulture);
             }
         }
 
@@ -299,7 +304,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_start", resourceCulture);
             }
         }
 
@@ -307,7 +312,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_start_o", resourceCulture);
             }
         }
 
@@ -315,7 +320,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_stop", resourceCulture);
             }
         }
 
@@ -323,7 +328,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_stop_o", resourceCulture);
             }
         }
 
@@ -331,7 +336,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_waste", resourceCulture);
             }
         }
 
@@ -339,7 +344,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return (Bitmap)ResourceManager.GetObject("sm_waste_o", resourceCulture);
             }
         }
 
@@ -347,7 +352,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return ResourceManager.GetString("sProductNameLong", resourceCulture);
             }
         }
 
@@ -355,7 +360,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return ResourceManager.GetString("sProductNameShort", resourceCulture);
             }
         }
     }

@@ -13,7 +13,7 @@ namespace EVLERO.Properties
         {
             get
             {
-                return null;
+                return defaultInstance;
             }
         }
 
@@ -24,7 +24,7 @@ namespace EVLERO.Properties
 
         static object WrapInstance(object d)
         {
-            return null;
+            return ApplicationSettingsBase.Synchronized((SettingsBase)d);
         }
     }
 }

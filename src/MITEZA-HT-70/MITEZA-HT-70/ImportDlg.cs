@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Localization;
 
 using MITEZA_DIALOG_001;
 
@@ -11,15 +13,29 @@ namespace EVLERO
         public int MaxValue { get; set; }
         public fmMain MyParent { get; set; }
 
+        private ProgressBar progressBar;
+
         #region Access scope from this class
         public ImportDlg()
         {
-
+            this.progressBar = new ProgressBar();
+            this.progressBar.Location = new Point(12, 12);
+            this.progressBar.Size = new Size(360, 24);
+            this.progressBar.Name = "progressBar";
+            this.ClientSize = new Size(384, 48);
+            this.Controls.Add(this.progressBar);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.ControlBox = false;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Load += new EventHandler(this.ImportDlgLoad);
         }
         #endregion Access scope from this class
 
         void ImportDlgLoad(Object sender, EventArgs e)
         {
+            this.Text = StringResources.sImportTitle;
+            this.progressBar.Maximum = this.MaxValue;
+            this.MyParent.fspMain.Visible = false;
         }
 
         void OnFormClose()
@@ -28,6 +44,8 @@ namespace EVLERO
 
         public void nextStep(int val)
         {
+            this.progressBar.Value = val;
+            this.progressBar.Update();
         }
 
         public override string getLocalResourceString(string s, string sLocation)
@@ -37,11 +55,13 @@ namespace EVLERO
 
         public override void Execute()
         {
+            this.Show(this.MyParent);
         }
 
         protected override void Dispose(bool disposing)
         {
             MyParent.fspMain.Visible = true;
+            base.Dispose(disposing);
         }
         void DrawDevice()
         {

@@ -72,11 +72,11 @@ namespace EVLERO
 		{
 			get
 			{
-				double num = MITEZA_Application.Device.TempMinLevel;
-				double num2 = MITEZA_Application.Device.TempMaxLevel;
-				double num3 = MITEZA_Application.Device.HumMinLevel;
-				double num4 = MITEZA_Application.Device.HumMaxLevel;
-				return num != this.TemperatureMinText.Value || num2 != this.TemperatureMaxText.Value || num3 != this.HumidityMinText.Value || num4 != this.HumidityMaxText.Value || MITEZA_Application.Device.SamplingRate != this.SamplingRate || this.DeviceDescr != MITEZA_Application.Device.DevDescription || this.DeviceNb != MITEZA_Application.Device.DevNb;
+				double num = MITEZA_Application.Device.TemperatureMinLevel;
+				double num2 = MITEZA_Application.Device.TemperatureMaxLevel;
+				double num3 = MITEZA_Application.Device.HumidityMinLevel;
+				double num4 = MITEZA_Application.Device.HumidityMaxLevel;
+				return num != this.TemperatureMinText.Value || num2 != this.TemperatureMaxText.Value || num3 != this.HumidityMinText.Value || num4 != this.HumidityMaxText.Value || MITEZA_Application.Device.SamplingRate != this.SamplingRate || this.DeviceDescr != MITEZA_Application.Device.DeviceDescription || this.DeviceNb != MITEZA_Application.Device.DevNb;
 			}
 		}
 
@@ -90,12 +90,11 @@ namespace EVLERO
 			this.DevDescrLabel = new Label();
 			this.InitializeComponent();
 			base.GetControlTextResources(base.Controls);
-			this.FilllblTempMinMaxHuMinMax();
 		}
 
 		private void FilllblTempMinMaxHuMinMax()
 		{
-			if (this.TemperatureUnit == GlobalTempUnit.TempUnit_C)
+			if (this.TemperatureUnit == GlobalTempUnit.TEMP_CE)
 			{
 				this.lblTempMin.Text = "TMin : -10.0...70.0°C";
 				this.lblTempMax.Text = "TMax : -10.0...70.0°C";
@@ -112,18 +111,18 @@ namespace EVLERO
 
 		public void fillMeasurementSettings()
 		{
-			this.TemperatureMaxText.Unit = GlobalConvert.ConvTempUnitToString(this.TemperatureUnit);
-			this.TemperatureMinText.Unit = GlobalConvert.ConvTempUnitToString(this.TemperatureUnit);
+			this.TemperatureMaxText.Unit = EVLEROGlobals.unitToString(this.TemperatureUnit);
+			this.TemperatureMinText.Unit = EVLEROGlobals.unitToString(this.TemperatureUnit);
 
-            this.TemperatureMinText.Value = ((MITEZA_Application.Device.TempMinLevel < -327.67 || MITEZA_Application.Device.TempMinLevel > 327.67) ? -327.68 : MITEZA_Application.Device.TempMinLevel);
-			this.TemperatureMaxText.Value = ((MITEZA_Application.Device.TempMaxLevel < -327.67 || MITEZA_Application.Device.TempMaxLevel > 327.67) ? -327.68 : MITEZA_Application.Device.TempMaxLevel);
-			this.HumidityMinText.Value = ((MITEZA_Application.Device.HumMinLevel < 0) ? 0 : MITEZA_Application.Device.HumMinLevel);
-			this.HumidityMaxText.Value = ((MITEZA_Application.Device.HumMaxLevel > 100) ? 100 : MITEZA_Application.Device.HumMaxLevel);
+            this.TemperatureMinText.Value = ((MITEZA_Application.Device.TemperatureMinLevel < -327.67 || MITEZA_Application.Device.TemperatureMinLevel > 327.67) ? -327.68 : MITEZA_Application.Device.TemperatureMinLevel);
+			this.TemperatureMaxText.Value = ((MITEZA_Application.Device.TemperatureMaxLevel < -327.67 || MITEZA_Application.Device.TemperatureMaxLevel > 327.67) ? -327.68 : MITEZA_Application.Device.TemperatureMaxLevel);
+			this.HumidityMinText.Value = ((MITEZA_Application.Device.HumidityMinLevel < 0) ? 0 : MITEZA_Application.Device.HumidityMinLevel);
+			this.HumidityMaxText.Value = ((MITEZA_Application.Device.HumidityMaxLevel > 100) ? 100 : MITEZA_Application.Device.HumidityMaxLevel);
             this.edtNbVal.Value = AnzValues;
 			this.NE_SR.Value = MITEZA_Application.Device.SamplingRate;
 			this.NE_DevNb.Value = MITEZA_Application.Device.DevNb;
 
-			this.tbDevDescr.Text = MITEZA_Application.Device.DevDescription;
+			this.tbDevDescr.Text = MITEZA_Application.Device.DeviceDescription;
 		}
 
 		public virtual void refreshLanguage()
@@ -175,6 +174,7 @@ namespace EVLERO
 		    this.HumidityMinText = new MITEZA_TextBoxes.SpinnerText();
 		    this.HumidityMaxText = new MITEZA_TextBoxes.SpinnerText();
 		    this.NE_DevNb = new MITEZA_TextBoxes.SpinnerInt();
+		    this.edtNbVal = new MITEZA_TextBoxes.SpinnerInt();
 		    this.tbDevDescr = new TextBox();
 		    this.btnCancel = new Button();
 		    this.btnOk = new Button();
@@ -219,9 +219,11 @@ namespace EVLERO
 
 			resources.ApplyResources(this.btnCancel, "btnCancel");
 			this.btnCancel.Name = "btnCancel";
+			this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
 
 			resources.ApplyResources(this.btnOk, "btnOk");
 			this.btnOk.Name = "btnOk";
+			this.btnOk.Click += new EventHandler(this.btnOk_Click);
 
 			resources.ApplyResources(this.SamplingRateLabel, "SamplingRateLabel");
 			this.SamplingRateLabel.Name = "SamplingRateLabel";
@@ -274,6 +276,7 @@ namespace EVLERO
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = Color.LightGray;
 			this.Controls.Add(this.lblNbVal);
+			this.Controls.Add(this.edtNbVal);
 			this.Controls.Add(this.lblTempMax);
 			this.Controls.Add(this.lblTempMin);
 			this.Controls.Add(this.lblHumMax);
@@ -338,14 +341,14 @@ namespace EVLERO
 
 		private void storeMeasurementSettings()
 		{
-            MITEZA_Application.Device.TempMinLevel = this.TemperatureMinText.Value;
-            MITEZA_Application.Device.TempMaxLevel = this.TemperatureMaxText.Value;
-            MITEZA_Application.Device.HumMinLevel = this.HumidityMinText.Value;
-            MITEZA_Application.Device.HumMaxLevel = this.HumidityMaxText.Value;
+            MITEZA_Application.Device.TemperatureMinLevel = this.TemperatureMinText.Value;
+            MITEZA_Application.Device.TemperatureMaxLevel = this.TemperatureMaxText.Value;
+            MITEZA_Application.Device.HumidityMinLevel = this.HumidityMinText.Value;
+            MITEZA_Application.Device.HumidityMaxLevel = this.HumidityMaxText.Value;
 
             MITEZA_Application.Device.SamplingRate = (int)this.NE_SR.Value;
             MITEZA_Application.Device.DevNb = (int)this.NE_DevNb.Value;
-            MITEZA_Application.Device.DevDescription = this.tbDevDescr.Text;
+            MITEZA_Application.Device.DeviceDescription = this.tbDevDescr.Text;
 		}
 
 		private void DeviceConfig_Load(object sender, EventArgs e)
@@ -354,6 +357,7 @@ namespace EVLERO
             this.sHelpkey = "ClientConfigurationDevice.htm";
 			this.TemperatureUnit = (GlobalTempUnit)GlobalData.TempUnit;
 			this.refreshLanguage();
+			this.FilllblTempMinMaxHuMinMax();
 			this.fillMeasurementSettings();
 		}
 
@@ -400,6 +404,13 @@ namespace EVLERO
 
 		public override void take()
 		{
+			if (this.checkValues())
+			{
+				this.storeMeasurementSettings();
+				MITEZA_Application.Client.SendDevConfigToClient(MITEZA_Application.Device);
+				this.DialogResult = DialogResult.OK;
+				this.Close();
+			}
 		}
 
 		protected override void Dispose(bool disposing)

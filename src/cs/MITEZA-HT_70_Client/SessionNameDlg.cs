@@ -56,6 +56,7 @@ namespace EVLERO
 
 		public override void take()
 		{
+			this.DialogResult = DialogResult.OK;
 			this.Close();
 		}
 
@@ -103,9 +104,11 @@ namespace EVLERO
 
 			resources.ApplyResources(this.btnCancel, "btnCancel");
 			this.btnCancel.Name = "btnCancel";
+			this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
 
 			resources.ApplyResources(this.btnOk, "btnOk");
 			this.btnOk.Name = "btnOk";
+			this.btnOk.Click += new EventHandler(this.btnOk_Click);
 
 			resources.ApplyResources(this.btnTake, "btnTake");
 			this.btnTake.Name = "btnTake";
