@@ -73,5 +73,18 @@ namespace EVLERO.Tests
             Assert.Equal("MM/dd/yyyy", EVLEROGlobals.getFormatText(GlobalDateFormat.MM_DD_YYYY));
             Assert.Equal("yyyy-MM-dd", EVLEROGlobals.getFormatText(GlobalDateFormat.YYYY_MM_DD));
         }
+
+        [Fact]
+        public void TimeAndUnitTakesMinutesOnlyAboveOneMinute()
+        {
+            int time;
+            GlobalTimeUnit unit;
+            EVLEROGlobals.getTimeAndUnit(120, out time, out unit);
+            Assert.Equal(new object[] { 2, GlobalTimeUnit.MINUTES }, new object[] { time, unit });
+            EVLEROGlobals.getTimeAndUnit(90, out time, out unit);
+            Assert.Equal(new object[] { 90, GlobalTimeUnit.SECONDS }, new object[] { time, unit });
+            EVLEROGlobals.getTimeAndUnit(60, out time, out unit);
+            Assert.Equal(new object[] { 60, GlobalTimeUnit.SECONDS }, new object[] { time, unit });
+        }
     }
 }

@@ -56,6 +56,7 @@ namespace EVLERO
         public override void Execute()
         {
             this.Show(this.MyParent);
+            this.Refresh();
         }
 
         protected override void Dispose(bool disposing)
