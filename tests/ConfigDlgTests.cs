@@ -14,9 +14,7 @@ namespace EVLERO.Tests
             ConfigDlg read = null;
             Ui.Run(() =>
             {
-                Ui.ClearSettings();
-                fmMain main = new fmMain();
-                main.Show();
+                fmMain main = Ui.OpenMain();
                 Ui.Answer(() => Ui.Press(main, "btnConfig"), dlg =>
                 {
                     Ui.Select(dlg, "cbDateFormat", GlobalDateFormat.YYYY_MM_DD);
@@ -47,9 +45,7 @@ namespace EVLERO.Tests
             ConfigDlg read = null;
             Ui.Run(() =>
             {
-                Ui.ClearSettings();
-                fmMain main = new fmMain();
-                main.Show();
+                fmMain main = Ui.OpenMain();
                 Ui.Answer(() => Ui.Press(main, "btnConfig"), dlg =>
                 {
                     Ui.Select(dlg, "cbDelimiter", GlobalDelimiter.COMMA);

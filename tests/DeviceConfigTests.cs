@@ -30,8 +30,7 @@ namespace EVLERO.Tests
             double shownMin = 0;
             Ui.Run(() =>
             {
-                fmMain main = new fmMain();
-                main.Show();
+                fmMain main = Ui.OpenMain();
                 Ui.Answer(() => Ui.Press(main, "btnDeviceConfig"), dlg =>
                 {
                     Enter(dlg, 5, 30, 20, 80);
@@ -58,8 +57,7 @@ namespace EVLERO.Tests
             double before = MITEZA_Application.Device.TemperatureMinLevel;
             Ui.Run(() =>
             {
-                fmMain main = new fmMain();
-                main.Show();
+                fmMain main = Ui.OpenMain();
                 Ui.Answer(() => Ui.Press(main, "btnDeviceConfig"), dlg =>
                 {
                     Enter(dlg, 40, 30, 20, 80);

@@ -23,9 +23,7 @@ namespace EVLERO.Tests
             string[][] rows = null;
             Ui.Run(() =>
             {
-                Ui.ClearSettings();
-                fmMain main = new fmMain();
-                main.Show();
+                fmMain main = Ui.OpenMain();
                 Ui.Answer(() => Ui.Press(main, "btnImport"), answers);
                 rows = main.fspMain.Items.Cast<ListViewItem>().Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(sub => sub.Text).ToArray()).ToArray();
                 main.Close();
@@ -69,8 +67,7 @@ namespace EVLERO.Tests
             bool shownAfter = false;
             Ui.Run(() =>
             {
-                fmMain main = new fmMain();
-                main.Show();
+                fmMain main = Ui.OpenMain();
                 ImportDlg dlg = new ImportDlg { MyParent = main, MaxValue = 3 };
                 dlg.Execute();
                 visibleWhileOpen = main.fspMain.Visible;

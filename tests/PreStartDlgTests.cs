@@ -18,8 +18,7 @@ namespace EVLERO.Tests
             {
                 Ui.ClearSettings();
                 MITEZA_Application.Client = new HT70Logger();
-                fmMain main = new fmMain();
-                main.Show();
+                fmMain main = Ui.OpenMain();
                 Ui.Answer(() => Ui.Press(main, "btnStart"), dlg =>
                 {
                     Ui.Find<RadioButton>(dlg, "rbDelay").Checked = true;
@@ -49,8 +48,7 @@ namespace EVLERO.Tests
             {
                 Ui.ClearSettings();
                 MITEZA_Application.Client = new HT70Logger();
-                fmMain main = new fmMain();
-                main.Show();
+                fmMain main = Ui.OpenMain();
                 Ui.Answer(() => Ui.Press(main, "btnStart"), dlg =>
                 {
                     Ui.Find<SpinnerText>(dlg, "NE_SR").Value = 1;

@@ -88,6 +88,15 @@ namespace EVLERO.Tests
             Registry.CurrentUser.DeleteSubKeyTree(EVLEROGlobals.csRegistry, false);
         }
 
+        // The main window on default settings, shown.
+        public static fmMain OpenMain()
+        {
+            ClearSettings();
+            fmMain main = new fmMain();
+            main.Show();
+            return main;
+        }
+
         private static void Assert(bool condition, string message)
         {
             if (!condition)
