@@ -56,7 +56,7 @@ namespace EVLERO.Tests
                 });
                 main.Close();
             });
-            Thread.Sleep(1500);
+            Thread.Sleep(1200);
             Assert.Equal(2, MITEZA_Application.Client.RecordCount);
         }
 
