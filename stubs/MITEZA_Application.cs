@@ -1,6 +1,6 @@
 // Stand-in for the maker's application object (MITEZA_Application) and for the HT-70 logger with its driver
 // (MITEZA_Application.Client). The logger is not reached here: this stand-in holds a configuration, answers the
-// program in-process and, once started, logs one record every sampling interval. It has no sensor: its
+// program in-process and, once started, logs one record every sampling interval, up to its number of values. It has no sensor: its
 // readings are fixed stand-in values.
 using System;
 using MITEZA_Tempcon;
@@ -22,10 +22,11 @@ namespace EVLERO
 
     public class HT70Logger
     {
-        private readonly HT70MetaData config = new HT70MetaData { TemperatureMinLevel = -10, TemperatureMaxLevel = 70, HumidityMinLevel = 0.1, HumidityMaxLevel = 99.9, SamplingRate = 60, DevNb = 1, DeviceDescription = "HT-70" };
+        private readonly HT70MetaData config = new HT70MetaData { TemperatureMinLevel = -10, TemperatureMaxLevel = 70, HumidityMinLevel = 0.1, HumidityMaxLevel = 99.9, SamplingRate = 60, DevNb = 1, DeviceDescription = "HT-70", NbValues = EVLEROGlobals.cMaxMeasuringPoints };
         private bool configured;
         private DateTime start = DateTime.MaxValue;
         private int samplingRate = 1;
+        private int nbValues;
 
         public HT70MetaData ReadDevConfig()
         {
@@ -66,6 +67,7 @@ namespace EVLERO
         {
             this.start = DateTime.Now.AddSeconds(trigger == GlobalStartTrigger.TRIGGER_IMMEDIATE ? 0 : delay);
             this.samplingRate = this.config.SamplingRate;
+            this.nbValues = this.config.NbValues;
         }
 
         public int RecordCount
@@ -73,7 +75,7 @@ namespace EVLERO
             get
             {
                 DateTime now = DateTime.Now;
-                return now < this.start ? 0 : Math.Min(EVLEROGlobals.cMaxMeasuringPoints, (int)((now - this.start).TotalSeconds / this.samplingRate) + 1);
+                return now < this.start ? 0 : Math.Min(this.nbValues, (int)((now - this.start).TotalSeconds / this.samplingRate) + 1);
             }
         }
 
@@ -95,6 +97,7 @@ namespace EVLERO
             to.HumidityMaxLevel = from.HumidityMaxLevel;
             to.SamplingRate = from.SamplingRate;
             to.DevNb = from.DevNb;
+            to.NbValues = from.NbValues;
             to.DeviceDescription = from.DeviceDescription;
         }
     }

@@ -28,6 +28,7 @@ namespace EVLERO.Tests
         public void OkStoresValidValuesAndReopenShowsThem()
         {
             double shownMin = 0;
+            int shownNbVal = 0;
             Ui.Run(() =>
             {
                 fmMain main = Ui.OpenMain();
@@ -35,11 +36,13 @@ namespace EVLERO.Tests
                 {
                     Enter(dlg, 5, 30, 20, 80);
                     Ui.Find<SpinnerText>(dlg, "NE_SR").Value = 60;
+                    Ui.Find<SpinnerInt>(dlg, "edtNbVal").Value = 100;
                     Ui.Click(dlg, "btnOk");
                 });
                 Ui.Answer(() => Ui.Press(main, "btnDeviceConfig"), dlg =>
                 {
                     shownMin = Ui.Find<SpinnerText>(dlg, "TemperatureMinText").Value;
+                    shownNbVal = Ui.Find<SpinnerInt>(dlg, "edtNbVal").Value;
                     Ui.Click(dlg, "btnCancel");
                 });
                 main.Close();
@@ -47,6 +50,8 @@ namespace EVLERO.Tests
             HT70MetaData device = MITEZA_Application.Device;
             Assert.Equal(new double[] { 5, 30, 20, 80, 60 }, new double[] { device.TemperatureMinLevel, device.TemperatureMaxLevel, device.HumidityMinLevel, device.HumidityMaxLevel, device.SamplingRate });
             Assert.Equal(5, shownMin);
+            Assert.Equal(100, MITEZA_Application.Client.ReadDevConfig().NbValues);
+            Assert.Equal(100, shownNbVal);
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace EVLERO.Tests
         private static DateTime StartLogger()
         {
             MITEZA_Application.Client = new HT70Logger();
-            MITEZA_Application.Client.SendDevConfigToClient(new HT70MetaData { SamplingRate = 10 });
+            MITEZA_Application.Client.SendDevConfigToClient(new HT70MetaData { SamplingRate = 10, NbValues = EVLEROGlobals.cMaxMeasuringPoints });
             MITEZA_Application.Client.StartMeasurement(GlobalStartTrigger.TRIGGER_DELAY, -25);
             return DateTime.Now.AddSeconds(-25);
         }

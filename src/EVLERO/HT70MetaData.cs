@@ -11,6 +11,7 @@ namespace EVLERO
         private byte temperatureUnit;
         private string deviceDescription;
         private int devNb;
+        private int nbValues;
 
         public double TemperatureMaxLevel
         {
@@ -117,6 +118,18 @@ namespace EVLERO
             set
             {
                 this.devNb = value;
+            }
+        }
+
+        public int NbValues
+        {
+            get
+            {
+                return this.nbValues;
+            }
+            set
+            {
+                this.nbValues = value;
             }
         }
 

@@ -118,7 +118,7 @@ namespace EVLERO
 			this.TemperatureMaxText.Value = ((MITEZA_Application.Device.TemperatureMaxLevel < -327.67 || MITEZA_Application.Device.TemperatureMaxLevel > 327.67) ? -327.68 : MITEZA_Application.Device.TemperatureMaxLevel);
 			this.HumidityMinText.Value = ((MITEZA_Application.Device.HumidityMinLevel < 0) ? 0 : MITEZA_Application.Device.HumidityMinLevel);
 			this.HumidityMaxText.Value = ((MITEZA_Application.Device.HumidityMaxLevel > 100) ? 100 : MITEZA_Application.Device.HumidityMaxLevel);
-            this.edtNbVal.Value = AnzValues;
+            this.edtNbVal.Value = MITEZA_Application.Device.NbValues;
 			this.NE_SR.Value = MITEZA_Application.Device.SamplingRate;
 			this.NE_DevNb.Value = MITEZA_Application.Device.DevNb;
 
@@ -348,6 +348,7 @@ namespace EVLERO
 
             MITEZA_Application.Device.SamplingRate = (int)this.NE_SR.Value;
             MITEZA_Application.Device.DevNb = (int)this.NE_DevNb.Value;
+            MITEZA_Application.Device.NbValues = this.edtNbVal.Value;
             MITEZA_Application.Device.DeviceDescription = this.tbDevDescr.Text;
 		}
 
@@ -436,7 +437,7 @@ namespace EVLERO
 
             if (this.edtNbVal.Value > AnzValues)
             {
-                this.edtNbVal.Value = AnzValues;
+                this.edtNbVal.Value = MITEZA_Application.Device.NbValues;
                 return;
             }
             if (this.edtNbVal.Value < 1)
