@@ -42,6 +42,32 @@ namespace EVLERO.Tests
         }
 
         [Fact]
+        public void CalendarStartIsSavedAndShownAgainUnshifted()
+        {
+            DateTime saved = DateTime.Now.AddHours(1);
+            DateTime shown = DateTime.MinValue;
+            Ui.Run(() =>
+            {
+                fmMain main = Ui.OpenMain();
+                Ui.Answer(() => Ui.Press(main, "btnStart"), dlg =>
+                {
+                    Ui.Find<RadioButton>(dlg, "rbTime").Checked = true;
+                    Ui.Find<DateTimePicker>(dlg, "dtpTime").Value = saved;
+                    Ui.Click(dlg, "btnSaveSetup");
+                    Ui.Click(dlg, "btnCancel");
+                });
+                Thread.Sleep(1100);
+                Ui.Answer(() => Ui.Press(main, "btnStart"), dlg =>
+                {
+                    shown = Ui.Find<DateTimePicker>(dlg, "dtpTime").Value;
+                    Ui.Click(dlg, "btnCancel");
+                });
+                main.Close();
+            });
+            Assert.Equal(saved, shown);
+        }
+
+        [Fact]
         public void StartAtOnceLogsARecordEverySamplingInterval()
         {
             Ui.Run(() =>

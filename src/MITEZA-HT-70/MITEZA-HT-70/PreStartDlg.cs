@@ -119,6 +119,7 @@ namespace EVLERO
             {
                 key.SetValue("Trigger", (int)this.Trigger);
                 key.SetValue("Delay", this.Delay);
+                key.SetValue("Time", this.dtpTime.Value.Ticks, RegistryValueKind.QWord);
             }
         }
         void SetAreaColor()
@@ -146,10 +147,11 @@ namespace EVLERO
                 }
                 this.Trigger = (GlobalStartTrigger)(int)key.GetValue("Trigger");
                 this.Delay = (int)key.GetValue("Delay", 0);
+                DateTime delayedTime = DateTime.Now.AddSeconds(this.Delay);
+                this.dtpTime.Value = this.Trigger == GlobalStartTrigger.TRIGGER_TIME ? new DateTime((long)key.GetValue("Time", delayedTime.Ticks)) : delayedTime;
             }
             this.rbDelay.Checked = this.Trigger == GlobalStartTrigger.TRIGGER_DELAY;
             this.rbTime.Checked = this.Trigger == GlobalStartTrigger.TRIGGER_TIME;
-            this.dtpTime.Value = DateTime.Now.AddSeconds(this.Delay);
             if (this.rbDelay.Checked)
             {
                 int time;
