@@ -437,7 +437,7 @@ namespace EVLERO
 
             if (this.edtNbVal.Value > AnzValues)
             {
-                this.edtNbVal.Value = MITEZA_Application.Device.NbValues;
+                this.edtNbVal.Value = AnzValues;
                 return;
             }
             if (this.edtNbVal.Value < 1)
