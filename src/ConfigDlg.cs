@@ -26,7 +26,7 @@ public ConfigDlg()
 this.InitializeComponent();
 this.LoadSettings();
 }
-void ConfigDlg_Load(object d, EventArgs i)
+void ConfigDlg_Load(object sender, EventArgs e)
 {
 this.ApplyLanguage();
 this.FillLists();
@@ -119,13 +119,13 @@ this.TemperatureColor = this.btnColorTemp.BackColor;
 this.HumidityColor = this.btnColorHum.BackColor;
 this.TaupunktColor = this.btnColorTaupunkt.BackColor;
 }
-void SelectEntry(ConfigEntry d)
+void SelectEntry(ConfigEntry selected)
 {
 foreach (ComboBox list in new ComboBox[] { this.cbPort, this.cbDateFormat, this.cbTimeFormat, this.cbDelimiter, this.cbTempUnit })
 {
 foreach (ConfigEntry entry in list.Items)
 {
-if (entry.Value.Equals(d.Value))
+if (entry.Value.Equals(selected.Value))
 {
 list.SelectedItem = entry;
 }
@@ -143,20 +143,20 @@ this.btnColorTemp.BackColor = this.TemperatureColor;
 this.btnColorHum.BackColor = this.HumidityColor;
 this.btnColorTaupunkt.BackColor = this.TaupunktColor;
 }
-void OkButton_Click(object d, EventArgs i)
+void OkButton_Click(object sender, EventArgs e)
 {
 this.take();
 this.DialogResult = DialogResult.OK;
 this.Close();
 }
-void CancelButton_Click(object d, EventArgs i)
+void CancelButton_Click(object sender, EventArgs e)
 {
 this.DialogResult = DialogResult.Cancel;
 this.Close();
 }
-void ColorButton_Click(object d, EventArgs i)
+void ColorButton_Click(object sender, EventArgs e)
 {
-Button button = (Button)d;
+Button button = (Button)sender;
 using (ColorDialog dialog = new ColorDialog())
 {
 dialog.Color = button.BackColor;

@@ -22,9 +22,9 @@ namespace EVLERO.Properties
             defaultInstance = (Settings) WrapInstance(new Settings());
         }
 
-        static object WrapInstance(object d)
+        static object WrapInstance(object instance)
         {
-            return ApplicationSettingsBase.Synchronized((SettingsBase)d);
+            return ApplicationSettingsBase.Synchronized((SettingsBase)instance);
         }
     }
 }
