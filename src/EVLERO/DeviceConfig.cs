@@ -72,11 +72,7 @@ namespace EVLERO
 		{
 			get
 			{
-				double num = MITEZA_Application.Device.TemperatureMinLevel;
-				double num2 = MITEZA_Application.Device.TemperatureMaxLevel;
-				double num3 = MITEZA_Application.Device.HumidityMinLevel;
-				double num4 = MITEZA_Application.Device.HumidityMaxLevel;
-				return num != this.TemperatureMinText.Value || num2 != this.TemperatureMaxText.Value || num3 != this.HumidityMinText.Value || num4 != this.HumidityMaxText.Value || MITEZA_Application.Device.SamplingRate != this.SamplingRate || this.DeviceDescr != MITEZA_Application.Device.DeviceDescription || this.DeviceNb != MITEZA_Application.Device.DevNb;
+				return MITEZA_Application.Device.TemperatureMinLevel != this.TemperatureMinText.Value || MITEZA_Application.Device.TemperatureMaxLevel != this.TemperatureMaxText.Value || MITEZA_Application.Device.HumidityMinLevel != this.HumidityMinText.Value || MITEZA_Application.Device.HumidityMaxLevel != this.HumidityMaxText.Value || MITEZA_Application.Device.SamplingRate != this.SamplingRate || this.DeviceDescr != MITEZA_Application.Device.DeviceDescription || this.DeviceNb != MITEZA_Application.Device.DevNb;
 			}
 		}
 
@@ -323,8 +319,7 @@ namespace EVLERO
 		{
             if (MITEZA_Application.Client.TakeDevConfigFromClient(GlobalData.ConfigRequest, 9))
 			{
-                byte[] arrByte = (byte[])GlobalData.ConfigBuffer;
-				switch ((MITEZA_Tempcon.GlobalConsts.g_arrVALIDITY)arrByte[256])
+				switch ((MITEZA_Tempcon.GlobalConsts.g_arrVALIDITY)GlobalData.ConfigBuffer[256])
 				{
                     case MITEZA_Tempcon.GlobalConsts.g_arrVALIDITY.VALID_VALUES:
 						MITEZA_GUI.GUI_MessageBox.GUI_InfoBoxOK(MITEZA_GUI.ResourcesMsgBoxInfo.GetValidValuesText(this));
@@ -347,7 +342,7 @@ namespace EVLERO
             MITEZA_Application.Device.HumidityMaxLevel = this.HumidityMaxText.Value;
 
             MITEZA_Application.Device.SamplingRate = (int)this.NE_SR.Value;
-            MITEZA_Application.Device.DevNb = (int)this.NE_DevNb.Value;
+            MITEZA_Application.Device.DevNb = this.NE_DevNb.Value;
             MITEZA_Application.Device.NbValues = this.edtNbVal.Value;
             MITEZA_Application.Device.DeviceDescription = this.tbDevDescr.Text;
 		}

@@ -78,15 +78,14 @@ namespace EVLERO
 
         public static void getTimeAndUnit(int sec, out int time, out GlobalTimeUnit unit)
         {
-            int num = (int) Math.Round((double) sec);
-            if (((num > 0x3c) && ((num / 60) != 0)) && ((num % 60) == 0))
+            if (((sec > 60) && ((sec / 60) != 0)) && ((sec % 60) == 0))
             {
-                time = num / 60;
+                time = sec / 60;
                 unit = GlobalTimeUnit.MINUTES;
             }
             else
             {
-                time = num;
+                time = sec;
                 unit = GlobalTimeUnit.SECONDS;
             }
         }
