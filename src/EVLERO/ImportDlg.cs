@@ -15,7 +15,6 @@ namespace EVLERO
 
         private ProgressBar progressBar;
 
-        #region Access scope from this class
         public ImportDlg()
         {
             this.progressBar = new ProgressBar();
@@ -29,7 +28,6 @@ namespace EVLERO
             this.StartPosition = FormStartPosition.CenterParent;
             this.Load += new EventHandler(this.ImportDlgLoad);
         }
-        #endregion Access scope from this class
 
         void ImportDlgLoad(Object sender, EventArgs e)
         {

@@ -26,7 +26,6 @@ namespace EVLERO
         private DateTimePicker dtpTime;
         private Button btnSaveSetup;
 
-        #region Access scope from this class
         public PreStartDlg()
         {
             this.gbTrigger = new GroupBox();
@@ -85,7 +84,6 @@ namespace EVLERO
             this.Controls.Add(this.btnSaveSetup);
             this.rbImmediate.Checked = !this.LoadSetup();
         }
-        #endregion Access scope from this class
 
 
         public override void refreshLanguage()
